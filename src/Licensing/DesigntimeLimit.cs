@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+
+using ZaltaVex.Licensing.v3;
+using System.Runtime.CompilerServices;
+
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Summary description for DesigntimeLimit.
+	/// </summary>
+	[Serializable]
+	public class DesigntimeLimit : DesigntimeOrRuntimeLimit
+	{
+		#region Operators
+		#endregion
+		#region Constructor
+		#endregion
+		#region Methods
+		#endregion
+		#region Properties
+		/// <summary>
+		/// Gets a string describing the limit.
+		/// </summary>
+		public override string Description
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return "Using these two limits together, you can create licenses which last as long as you want, so long as they are used during development time only."; }
+		}
+
+		/// <summary>
+		/// Gets a string naming the limit.
+		/// </summary>
+		public override string Name
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return "Designtime Limit"; }
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.Security;
+using System.Web.UI;
+
+using ZaltaVex.Licensing.v3;
+
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Summary description for DomainNameLimit.
+	/// </summary>
+	[Serializable, LimitEditor("DomainNameLimitEditor", Category="Web Limits")]
+	public class DomainNameLimit : Limit
+	{
+		
+
+		internal StringCollection DomainList;
+		/// <summary>
+		/// Gets the domains that will authorize use of the license.
+		/// </summary>
+		public StringCollection Domains
+		{
+			get { return DomainList; }
+		}
+		#region Operators
+
+		#endregion
+		#region Constructor
+		#endregion
+		#region Methods
+		#endregion
+		#region Properties
+		/// <summary>
+		/// Gets a string describing the limit.
+		/// </summary>
+		public override string Description
+		{
+			get { return "License can only be used on web pages in particular domains"; }
+		}
+		public override string Name
+		{
+			get { return "Domain";}
+		}
+		#endregion
+	}
+}

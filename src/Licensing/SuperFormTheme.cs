@@ -1,0 +1,58 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Resources;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Stores information about the color scheme and images for a SuperForm.
+	/// </summary>
+	[Serializable]
+	public sealed partial class SuperFormTheme : IChange
+	{
+		public static readonly Color DefaultBaseColor;
+
+		[field: NonSerialized]
+		public event ChangeEventHandler Changed;
+
+		readonly ImageBag _images;
+		readonly ColorBag _colors;
+		Skin _buttonSkin;
+		PropertyBag _properties;
+
+		int _updateCount;
+		bool _isReadOnly;
+
+		public ImageBag Images
+		{
+			get { return _images; }
+		}
+
+		public ColorBag Colors
+		{
+			get { return _colors; }
+		}
+
+		public Skin ButtonSkin
+		{
+			get { return _buttonSkin; }
+			set
+			{
+				if (_buttonSkin != value)
+				{
+					this.CheckReadOnly();
+					_buttonSkin = value;
+					NotifyChange();
+				}
+			}
+		}
+
+		public PropertyBag Properties
+		{
+			get { return _properties; }
+		}
+	}
+}

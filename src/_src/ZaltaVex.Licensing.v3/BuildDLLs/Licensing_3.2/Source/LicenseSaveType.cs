@@ -1,0 +1,9 @@
+namespace ZaltaVex.Licensing.v3
+{
+	public enum LicenseSaveType
+	{
+		Normal,
+		Signing,
+		SignatureCheck
+	}
+}

@@ -1,0 +1,17 @@
+namespace ZaltaVex.Licensing.v3
+{
+	public enum NetworkMessageCommand
+	{
+		NotSet = 0,
+		Locate = 1,
+		InUse = 3,
+		RequestUse = 4,
+		ReleaseUse = 7,
+		ReleaseConfirm = 8,
+		Welcome = 0x40,
+		Denied = 0x41,
+		Allowed = 0x42,
+		Reconnect = 0x43,
+		NotManaged = 0x44,
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace ZaltaVex.Licensing.v3
+{
+	[Flags]
+	public enum ServiceTypes
+	{
+		NotSet = 0,
+		NotService = 1,
+		WebServer = 2,
+		XmlWebService = 4,
+		NTService = 8,
+		Custom = 0x10,
+		AnyServerOrService = 14,
+		WebServerOrXmlService = 6
+	}
+}

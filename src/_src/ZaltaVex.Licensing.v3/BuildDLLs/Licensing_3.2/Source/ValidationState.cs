@@ -1,0 +1,11 @@
+using System;
+
+namespace ZaltaVex.Licensing.v3
+{
+	internal sealed class ValidationState
+	{
+		// Fields
+		internal DateTime LastCheck;
+		internal int Attempts;
+	}
+}

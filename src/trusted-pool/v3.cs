@@ -1,0 +1,116 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.Net;
+using System.Web;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Collections.Specialized;
+using System.Security;
+
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Used for a number of different validation-related events.
+	/// </summary>
+	public delegate void ValidationHelpEventHandler(object sender, ValidationHelpEventArgs e);
+
+	/// <summary>
+	/// The outcome of a validation attempt.
+	/// </summary>
+	public enum ValidationResult
+	{
+		/// <summary>
+		/// Failed
+		/// </summary>
+		Invalid = 0,
+		/// <summary>
+		/// User canceled
+		/// </summary>
+		Canceled = 1,
+		/// <summary>
+		/// Retry
+		/// </summary>
+		Retry = 2,
+		/// <summary>
+		/// YES!
+		/// </summary>
+		Valid = 4
+	};
+
+	/// <summary>
+	/// The result of VerifySignature.
+	/// </summary>
+	public enum VerifySignatureResult
+	{
+		/// <summary>
+		/// The signature was wrong.
+		/// </summary>
+		Invalid,
+		/// <summary>
+		/// The signature was verified, but the keys differ.
+		/// </summary>
+		DifferentKeys,
+		/// <summary>
+		/// Both the signature and the public key were confirmed.
+		/// </summary>
+		Valid
+	};
+
+	internal sealed class ProxySettings
+	{
+		internal bool UseProxy;
+		internal IWebProxy Proxy;
+		internal NameValueCollection Headers;
+		internal int TimeoutSeconds;
+		internal string Endpoint;
+	}
+
+	internal sealed class MapiInterop
+	{
+		[System.Security.SuppressUnmanagedCodeSecurity]
+		private sealed class MapiNative
+		{
+			[System.Runtime.InteropServices.DllImport("mapi32", EntryPoint="MAPISendMail", CharSet=System.Runtime.InteropServices.CharSet.Auto, SetLastError=true)]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public static extern int MAPISendMail(IntPtr p0, IntPtr p1, ref MapiMessage p2, int p3, int p4);
+
+            public struct MapiMessage
+			{
+				internal uint Reserved;
+				internal string Subject;
+				internal string NoteText;
+				internal string MessageType;
+				internal string DateReceived;
+				internal string ConversationId;
+				internal uint Flags;
+				internal uint RecipientCount;
+				internal uint Reserved2;
+				internal IntPtr Originator;
+				internal uint FileCount;
+				internal IntPtr Files;
+			}
+
+            public struct MapiRecipient
+			{
+				internal uint Reserved;
+				internal uint RecipientClass;
+				internal string Name;
+				internal string Address;
+				internal uint EntryIdSize;
+				internal uint Flags;
+			}
+
+            public struct MapiFileDesc
+			{
+				internal uint Reserved;
+				internal int Flags;
+				internal int Position;
+				internal string PathName;
+				internal string FileName;
+				internal int FileType;
+			}
+		}
+	}
+}
