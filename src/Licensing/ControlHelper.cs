@@ -20,6 +20,11 @@ namespace ZaltaVex.Licensing.v3
 		private sealed partial class PriorityScope : IDisposable
 		{
 			internal ThreadPriority SavedPriority;
+
+			public void Dispose()
+			{
+				Thread.CurrentThread.Priority = SavedPriority;
+			}
 		}
 		#endregion
 		#region Fields

@@ -1,0 +1,6 @@
+namespace ZaltaVex.Licensing.v3
+{
+	internal sealed class MachineProfileEntryCollection
+	{
+	}
+}
