@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 
@@ -17,6 +18,13 @@ namespace ZaltaVex.Licensing.v3
 		#region Operators
 		#endregion
 		#region Constructor
+		public DesigntimeLimit()
+		{
+		}
+
+		protected DesigntimeLimit(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
 		#endregion
 		#region Methods
 		#endregion

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Runtime.Serialization;
+using System.Xml;
 
 namespace ZaltaVex.Licensing.v3
 {
@@ -12,6 +14,32 @@ namespace ZaltaVex.Licensing.v3
 	{
 		internal StringCollection ServiceNameCollection;
 		internal ServiceTypes AllowedServiceTypes;
+		internal bool RestrictUse;
+
+		public ServiceLimit()
+		{
+			ServiceNameCollection = new StringCollection();
+		}
+
+		protected ServiceLimit(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		protected override bool WriteToXml(XmlWriter writer, LicenseSaveType signing)
+		{
+			writer.WriteAttributeString("Allowed", AllowedServiceTypes.ToString());
+			writer.WriteAttributeString("Restrict", XmlConvert.ToString(RestrictUse));
+			WriteItems(writer, "Service", ServiceNameCollection);
+			return true;
+		}
+
+		protected override bool ReadFromXml(XmlReader reader)
+		{
+			ServiceNameCollection = new StringCollection();
+			return Enum.TryParse(reader.GetAttribute("Allowed"), out AllowedServiceTypes)
+				&& bool.TryParse(reader.GetAttribute("Restrict"), out RestrictUse)
+				&& ReadItems(reader, "Service", ServiceNameCollection);
+		}
 
 		public StringCollection ServiceNames {
 			get {
@@ -25,6 +53,18 @@ namespace ZaltaVex.Licensing.v3
 			}
 			set {
 				this.AllowedServiceTypes = value;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets whether service use is restricted to the Allowed settings.
+		/// </summary>
+		public bool Restrict {
+			get {
+				return this.RestrictUse;
+			}
+			set {
+				this.RestrictUse = value;
 			}
 		}
 		

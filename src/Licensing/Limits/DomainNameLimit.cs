@@ -2,8 +2,10 @@ using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing.Design;
+using System.Runtime.Serialization;
 using System.Security;
 using System.Web.UI;
+using System.Xml;
 
 using ZaltaVex.Licensing.v3;
 
@@ -29,8 +31,27 @@ namespace ZaltaVex.Licensing.v3
 
 		#endregion
 		#region Constructor
+		public DomainNameLimit()
+		{
+			DomainList = new StringCollection();
+		}
+
+		protected DomainNameLimit(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
 		#endregion
 		#region Methods
+		protected override bool WriteToXml(XmlWriter writer, LicenseSaveType signing)
+		{
+			WriteItems(writer, "Domain", DomainList);
+			return true;
+		}
+
+		protected override bool ReadFromXml(XmlReader reader)
+		{
+			DomainList = new StringCollection();
+			return ReadItems(reader, "Domain", DomainList);
+		}
 		#endregion
 		#region Properties
 		/// <summary>

@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using System.Runtime.Serialization;
@@ -30,11 +33,98 @@ namespace ZaltaVex.Licensing.v3
 		internal LimitCollection parentList;
 		#endregion
 
+		#region Constructors
+		protected Limit()
+		{
+		}
+
+		// Restores the state that GetObjectData saved.
+		protected Limit(SerializationInfo info, StreamingContext context)
+		{
+			if (!ReadXml(info.GetString("Xml")))
+				throw new SerializationException("The limit's saved state cannot be read.");
+		}
+		#endregion
+
 		#region Internal Methods
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected abstract bool WriteToXml(XmlWriter writer, LicenseSaveType signing);
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected abstract bool ReadFromXml(XmlReader reader);
+
+		// Writes the limit's state as one Limit element.
+		internal string WriteXml()
+		{
+			StringWriter text = new StringWriter(CultureInfo.InvariantCulture);
+			using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+			{
+				writer.WriteStartElement("Limit");
+				WriteToXml(writer, LicenseSaveType.Normal);
+				writer.WriteEndElement();
+			}
+			return text.ToString();
+		}
+
+		internal bool ReadXml(string xml)
+		{
+			using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
+				return reader.IsStartElement("Limit") && ReadFromXml(reader);
+		}
+
+		internal static void WriteItems(XmlWriter writer, string name, IEnumerable items)
+		{
+			foreach (object item in items)
+				writer.WriteElementString(name, item.ToString());
+		}
+
+		// Reads the child elements called name of the element the reader is on; false where another element stands.
+		internal static bool ReadItems(XmlReader reader, string name, IList items)
+		{
+			if (reader.IsEmptyElement)
+				return true;
+			reader.ReadStartElement();
+			while (reader.IsStartElement(name))
+				items.Add(reader.ReadElementContentAsString());
+			return reader.NodeType == XmlNodeType.EndElement;
+		}
+		#endregion
+
+		#region Public Methods
+		public event ChangeEventHandler Changed
+		{
+			add { changedHandler += value; }
+			remove { changedHandler -= value; }
+		}
+
+		public void MakeReadOnly()
+		{
+			// Limit holds no read-only state and its setters check none, so there is nothing to change.
+		}
+
+		public object Clone()
+		{
+			Limit copy = (Limit)Activator.CreateInstance(GetType(), true);
+			copy.ReadXml(WriteXml());
+			return copy;
+		}
+
+		public int CompareTo(object obj)
+		{
+			Limit other = obj as Limit;
+			return other == null ? 1 : string.Compare(Name, other.Name, StringComparison.CurrentCulture);
+		}
+
+		public void Dispose()
+		{
+			disposed = true;
+			changedHandler = null;
+			changeHandlers = null;
+		}
+
+		public void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			info.AddValue("Xml", WriteXml());
+		}
 		#endregion
 
 		#region Public Properties
@@ -55,6 +145,14 @@ namespace ZaltaVex.Licensing.v3
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get;
+		}
+
+		// Summary:
+		// Gets a summary of the Limit's settings.
+		[Browsable(false)]
+		public virtual string SummaryText
+		{
+			get { return Description; }
 		}
 		#endregion
 	}

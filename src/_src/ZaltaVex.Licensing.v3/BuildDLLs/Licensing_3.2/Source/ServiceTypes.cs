@@ -11,6 +11,8 @@ namespace ZaltaVex.Licensing.v3
 		XmlWebService = 4,
 		NTService = 8,
 		Custom = 0x10,
+		Any = 0x20,
+		MatchName = 0x40,
 		AnyServerOrService = 14,
 		WebServerOrXmlService = 6
 	}
