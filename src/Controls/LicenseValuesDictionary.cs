@@ -18,9 +18,18 @@ namespace ZaltaVex.Licensing.v3
 		internal Stack changeStack;
 		[NonSerialized]
 		internal ChangeEventHandler changeHandler = null;
-		public event CollectionEventHandler Added;
-		public event CollectionEventHandler Removed;
-		public event CollectionEventHandler Changed;
+		public event CollectionEventHandler Added {
+			add { addedHandler += value; }
+			remove { addedHandler -= value; }
+		}
+		public event CollectionEventHandler Removed {
+			add { removedHandler += value; }
+			remove { removedHandler -= value; }
+		}
+		public event CollectionEventHandler Changed {
+			add { changedHandler += value; }
+			remove { changedHandler -= value; }
+		}
 		event ChangeEventHandler IChange.Changed {
 			add { changeHandler += value; }
 			remove { changeHandler -= value; }
@@ -28,7 +37,61 @@ namespace ZaltaVex.Licensing.v3
 		
 		public override string this[string key]  {
 			get { return base[key];}
-			set { base[key] = value;}
+			set {
+				CollectionEventHandler handler = ContainsKey(key) ? changedHandler : addedHandler;
+				base[key] = value;
+				OnChange(handler, key, value);
+			}
+		}
+
+		public LicenseValuesDictionary()
+		{
+		}
+
+		private LicenseValuesDictionary(SerializationInfo info, StreamingContext context)
+		{
+			foreach (DictionaryEntry entry in (Hashtable)info.GetValue("Values", typeof(Hashtable)))
+				base.Add((string)entry.Key, (string)entry.Value);
+		}
+
+		public void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			Hashtable values = new Hashtable();
+			foreach (DictionaryEntry entry in this)
+				values.Add(entry.Key, entry.Value);
+			info.AddValue("Values", values);
+		}
+
+		public override void Add(string key, string value)
+		{
+			base.Add(key, value);
+			OnChange(addedHandler, key, value);
+		}
+
+		public override void Remove(string key)
+		{
+			if (!ContainsKey(key))
+				return;
+			string value = base[key];
+			base.Remove(key);
+			OnChange(removedHandler, key, value);
+		}
+
+		public void MakeReadOnly()
+		{
+			// IsReadOnly is always false in this class, so there is nothing to change.
+		}
+
+		// Tells the handler and the IChange listeners of a change, unless events are suspended.
+		void OnChange(CollectionEventHandler handler, string key, string value)
+		{
+			if (suspendEvents)
+				return;
+			CollectionEventArgs e = new CollectionEventArgs(key, value);
+			if (handler != null)
+				handler(this, e);
+			if (changeHandler != null)
+				changeHandler(this, e);
 		}
 		#region	IDictionary
 		bool System.Collections.IDictionary.IsFixedSize {
@@ -46,6 +109,18 @@ namespace ZaltaVex.Licensing.v3
 		object System.Collections.IDictionary.this[object key] {
 			get { return this[(string)key];}
 			set { this[(string)key] = (string)value;}
+		}
+		void System.Collections.IDictionary.Add(object key, object value) {
+			Add((string)key, (string)value);
+		}
+		bool System.Collections.IDictionary.Contains(object key) {
+			return ContainsKey((string)key);
+		}
+		void System.Collections.IDictionary.Remove(object key) {
+			Remove((string)key);
+		}
+		System.Collections.IDictionaryEnumerator System.Collections.IDictionary.GetEnumerator() {
+			return (System.Collections.IDictionaryEnumerator)GetEnumerator();
 		}
 		#endregion
 	}
