@@ -20,6 +20,18 @@ namespace ZaltaVex.Licensing.v3
         internal static string StoredText;
         internal static object SyncLock;
         internal static int RetryCount;
+
+        // Fills the values that the properties read from the licensing section, where the program has one.
+        static Config()
+        {
+            ProxySettings settings = Root;
+            if (settings != null)
+            {
+                StoredText = settings.SharedFolder;
+                SyncLock = settings.Proxy;
+                RetryCount = settings.TimeoutSeconds;
+            }
+        }
         #endregion
         #region Fields
         private static ProxySettings Root { [MethodImpl(MethodImplOptions.NoInlining)] get { if (DefaultStore == null) DefaultStore = (ProxySettings)ConfigurationManager.GetSection(LicensingFolderName); return DefaultStore; } }
