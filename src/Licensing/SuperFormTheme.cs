@@ -26,6 +26,33 @@ namespace ZaltaVex.Licensing.v3
 		int _updateCount;
 		bool _isReadOnly;
 
+		public SuperFormTheme()
+		{
+			_images = new ImageBag();
+			_colors = new ColorBag();
+			_properties = new PropertyBag();
+		}
+
+		/// <summary>
+		/// Makes the theme read-only: any later change throws an InvalidOperationException.
+		/// </summary>
+		public void MakeReadOnly()
+		{
+			_isReadOnly = true;
+		}
+
+		void CheckReadOnly()
+		{
+			if (_isReadOnly)
+				throw new InvalidOperationException("The theme is read-only.");
+		}
+
+		void NotifyChange()
+		{
+			if (_updateCount == 0 && Changed != null)
+				Changed(this, EventArgs.Empty);
+		}
+
 		public ImageBag Images
 		{
 			get { return _images; }
