@@ -7,6 +7,11 @@ namespace ZaltaVex.Licensing.v3
 	public sealed class LicenseKeyAttribute : Attribute
 	{
 		private string data = null;
+
+		public LicenseKeyAttribute(string data)
+		{
+			this.data = data;
+		}
 		
 		public string Data { get {return data;}}
 	}
