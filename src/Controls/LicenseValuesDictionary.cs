@@ -50,15 +50,18 @@ namespace ZaltaVex.Licensing.v3
 
 		private LicenseValuesDictionary(SerializationInfo info, StreamingContext context)
 		{
-			foreach (DictionaryEntry entry in (Hashtable)info.GetValue("Values", typeof(Hashtable)))
-				base.Add((string)entry.Key, (string)entry.Value);
+			string[] keys = (string[])info.GetValue("Keys", typeof(string[]));
+			string[] values = (string[])info.GetValue("Values", typeof(string[]));
+			for (int i = 0; i < keys.Length; i++)
+				base.Add(keys[i], values[i]);
 		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Hashtable values = new Hashtable();
-			foreach (DictionaryEntry entry in this)
-				values.Add(entry.Key, entry.Value);
+			string[] keys = new string[Count], values = new string[Count];
+			Keys.CopyTo(keys, 0);
+			Values.CopyTo(values, 0);
+			info.AddValue("Keys", keys);
 			info.AddValue("Values", values);
 		}
 
