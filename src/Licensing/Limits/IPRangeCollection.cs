@@ -5,7 +5,6 @@ namespace ZaltaVex.Licensing.v3
 	/// <summary>
 	/// The IP address ranges of an IPAddressLimit.
 	/// </summary>
-	[System.Serializable]
 	public class IPRangeCollection : Collection<string>
 	{
 		/// <summary>
