@@ -109,9 +109,9 @@ namespace ZaltaVex.Licensing.v3
 				internal string DateReceived;
 				internal string ConversationId;
 				internal uint Flags;
-				internal uint RecipientCount;
-				internal uint Reserved2;
 				internal IntPtr Originator;
+				internal uint RecipientCount;
+				internal IntPtr Recipients;
 				internal uint FileCount;
 				internal IntPtr Files;
 			}
@@ -123,7 +123,7 @@ namespace ZaltaVex.Licensing.v3
 				internal string Name;
 				internal string Address;
 				internal uint EntryIdSize;
-				internal uint Flags;
+				internal IntPtr EntryId;
 			}
 
             public struct MapiFileDesc
@@ -133,7 +133,7 @@ namespace ZaltaVex.Licensing.v3
 				internal int Position;
 				internal string PathName;
 				internal string FileName;
-				internal int FileType;
+				internal IntPtr FileType;
 			}
 		}
 	}
