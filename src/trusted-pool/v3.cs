@@ -96,7 +96,7 @@ namespace ZaltaVex.Licensing.v3
 		[System.Security.SuppressUnmanagedCodeSecurity]
 		private sealed class MapiNative
 		{
-			[System.Runtime.InteropServices.DllImport("mapi32", EntryPoint="MAPISendMail", CharSet=System.Runtime.InteropServices.CharSet.Auto, SetLastError=true)]
+			[System.Runtime.InteropServices.DllImport("mapi32", EntryPoint="MAPISendMail", CharSet=System.Runtime.InteropServices.CharSet.Ansi, SetLastError=true)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static extern int MAPISendMail(IntPtr p0, IntPtr p1, ref MapiMessage p2, int p3, int p4);
 
