@@ -1,10 +1,21 @@
+using System;
+using ZaltaVex.Licensing.v3;
+using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
 
 namespace ZaltaVex.Licensing.v3
 {
-	public partial class OSLimit
+	// Summary:
+	// Defines a limit to the operating systems that are supported.
+	[Serializable]
+	[LimitEditor("OSLimitEditor")]
+	public class OSLimit : Limit
 	{
+		#region Fields
+		internal OSRecordCollection allowedRecords;
+		internal OSRecordCollection restrictedRecords;
+		#endregion
 		#region Constructor
 		public OSLimit()
 		{
