@@ -17,9 +17,9 @@ namespace ZaltaVex.Licensing.v3
         #region Constructors
         internal const string LicensingFolderName = "licensing", RegistryKeyPath = @"Software\ELRORA INC\ZaltaVex\v3.0";
         internal static ProxySettings DefaultStore;
-        internal static string StoredText;
-        internal static object SyncLock;
-        internal static int RetryCount;
+        internal static string SharedFolderPath;
+        internal static object ProxyValue;
+        internal static int ConnectTimeout;
 
         // Fills the values that the properties read from the licensing section, where the program has one.
         static Config()
@@ -27,9 +27,9 @@ namespace ZaltaVex.Licensing.v3
             ProxySettings settings = Root;
             if (settings != null)
             {
-                StoredText = settings.SharedFolder;
-                SyncLock = settings.Proxy;
-                RetryCount = settings.TimeoutSeconds;
+                SharedFolderPath = settings.SharedFolder;
+                ProxyValue = settings.Proxy;
+                ConnectTimeout = settings.TimeoutSeconds;
             }
         }
         #endregion
@@ -45,7 +45,7 @@ namespace ZaltaVex.Licensing.v3
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return StoredText;
+                return SharedFolderPath;
             }
         }
     	
@@ -54,12 +54,12 @@ namespace ZaltaVex.Licensing.v3
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                if (SyncLock == null) return null;
+                if (ProxyValue == null) return null;
 
-                if (SyncLock is IWebProxy)
-                    return SyncLock as IWebProxy;
+                if (ProxyValue is IWebProxy)
+                    return ProxyValue as IWebProxy;
 	                
-                return SyncLock as IWebProxy;
+                return ProxyValue as IWebProxy;
             }
         }
 
@@ -72,7 +72,7 @@ namespace ZaltaVex.Licensing.v3
         public static int ServerConnectTimeout
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return RetryCount; }
+            get { return ConnectTimeout; }
         }
         #endregion
 	}
