@@ -21,7 +21,7 @@ namespace ZaltaVex.Licensing.v3
 		internal byte[] ReceiveBuffer;
 		internal readonly IPEndPoint LocalEndPoint, ServerEndPoint, BroadcastEndPoint;
 
-		internal bool IsRunning, IsStopping;
+		internal bool IsDisposed, IsStopping;
 
 		internal NetworkMessageEventHandler FailureHandler;
 		
@@ -41,10 +41,10 @@ namespace ZaltaVex.Licensing.v3
 			PrimaryContextInfo info = PrimaryContextInfo.Current;
 			if (info == null || !info.IsLocal)
 			{
-				IPAddress mh = IPAddress.Parse((info == null ? NetworkUtils.LocalIPAddress() : info.IPAddress).ToString());
-				LocalEndPoint = new IPEndPoint(mh, FloatingLimit.MessageHandlerPort);
-				ServerEndPoint = new IPEndPoint(mh, FloatingLimit.SynchronizationPort);
-				BroadcastEndPoint = new IPEndPoint(mh, FloatingLimit.SynchronizationPort);
+				IPAddress localAddress = IPAddress.Parse((info == null ? NetworkUtils.LocalIPAddress() : info.IPAddress).ToString());
+				LocalEndPoint = new IPEndPoint(localAddress, FloatingLimit.MessageHandlerPort);
+				ServerEndPoint = new IPEndPoint(localAddress, FloatingLimit.SynchronizationPort);
+				BroadcastEndPoint = new IPEndPoint(localAddress, FloatingLimit.SynchronizationPort);
 
 				if (info != null)
 				{
@@ -101,9 +101,9 @@ namespace ZaltaVex.Licensing.v3
 		{
 			lock(this)
 			{
-				if (IsRunning) return;
+				if (IsDisposed) return;
 
-				IsRunning = true;
+				IsDisposed = true;
 
 				ListenerThread = null;
 			}
