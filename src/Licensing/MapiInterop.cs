@@ -9,7 +9,7 @@ namespace ZaltaVex.Licensing.v3
 		{
 			[System.Runtime.InteropServices.DllImport("mapi32", EntryPoint="MAPISendMail", CharSet=System.Runtime.InteropServices.CharSet.Ansi, SetLastError=true)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public static extern int MAPISendMail(IntPtr p0, IntPtr p1, ref MapiMessage p2, int p3, int p4);
+			public static extern int MAPISendMail(IntPtr session, IntPtr parentWindow, ref MapiMessage message, int flags, int reserved);
 
             public struct MapiMessage
 			{
