@@ -35,7 +35,7 @@ namespace ZaltaVex.Licensing.v3
 		
 		public IPRangeCollection Ranges { get {return rangeCollection;}}
 		
-		public override string Description { get { return Text.Format("IP ${0}", new System.Text.StringBuilder(rangeCollection.FormattedRanges));}}
+		public override string Description { get { return Text.Format("IP ${0}", rangeCollection.FormattedRanges);}}
 		public override string Name { get {return "IP Address";}}
 	}
 }
