@@ -54,11 +54,6 @@ namespace ZaltaVex.Licensing.v3
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                if (ProxyValue == null) return null;
-
-                if (ProxyValue is IWebProxy)
-                    return ProxyValue as IWebProxy;
-	                
                 return ProxyValue as IWebProxy;
             }
         }
