@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ZaltaVex.Licensing.v3
 {
-	[ComImport, Guid("34A715A0-6587-11D0-924A-0020AFC7AC4D"), InterfaceType((short) 2), TypeLibType((short) 4112)]
+	[ComImport, Guid("34A715A0-6587-11D0-924A-0020AFC7AC4D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	internal interface IComHost
 	{
 		// Methods

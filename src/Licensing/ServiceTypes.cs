@@ -13,7 +13,7 @@ namespace ZaltaVex.Licensing.v3
 		Custom = 0x10,
 		Any = 0x20,
 		MatchName = 0x40,
-		AnyServerOrService = 14,
-		WebServerOrXmlService = 6
+		AnyServerOrService = WebServer | XmlWebService | NTService,
+		WebServerOrXmlService = WebServer | XmlWebService
 	}
 }
