@@ -1,5 +1,4 @@
 using System.Net;
-using ZaltaVex.Licensing.v3;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Permissions;
 using System.Security.Principal;

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using ZaltaVex.Licensing.v3;
 using System.Threading;
 using System.Net.Sockets;
 

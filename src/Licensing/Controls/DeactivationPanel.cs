@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using ZaltaVex.Licensing.v3;
 using System.Runtime.CompilerServices;
 
 namespace ZaltaVex.Licensing.v3

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using ZaltaVex.Licensing.v3;
 using System.Runtime.CompilerServices;
 
 namespace ZaltaVex.Licensing.v3
@@ -25,8 +24,6 @@ namespace ZaltaVex.Licensing.v3
 		internal SecureLicense TargetLicense;
 		internal AsyncValidationRequest[] PendingRequests;
 		internal bool IsDeactivating;
-		#endregion
-		#region Methods
 		#endregion
 		#region Properties
 		public SecureLicense License

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing.Design;
-using ZaltaVex.Licensing.v3;
 using System.Runtime.CompilerServices;
 
 namespace ZaltaVex.Licensing.v3

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZaltaVex.Licensing.v3;
 using System.Drawing;
 using System.Net.Sockets;
 namespace ZaltaVex.Licensing.v3
@@ -61,8 +60,6 @@ namespace ZaltaVex.Licensing.v3
 			}
 		}
 		public static bool UseDefaultStyle { get; set; }
-		#region Fields
-		#endregion
 		#region Nested classes
 		private delegate DialogResult ShowDialogHandler(IWin32Window owner, bool dontCheckHistory);
 		private class TextLayout

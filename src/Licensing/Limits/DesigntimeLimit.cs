@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-
-
-using ZaltaVex.Licensing.v3;
 using System.Runtime.CompilerServices;
 
 namespace ZaltaVex.Licensing.v3
@@ -15,8 +12,6 @@ namespace ZaltaVex.Licensing.v3
 	[Serializable]
 	public class DesigntimeLimit : DesigntimeOrRuntimeLimit
 	{
-		#region Operators
-		#endregion
 		#region Constructor
 		public DesigntimeLimit()
 		{
@@ -25,8 +20,6 @@ namespace ZaltaVex.Licensing.v3
 		protected DesigntimeLimit(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
-		#endregion
-		#region Methods
 		#endregion
 		#region Properties
 		/// <summary>

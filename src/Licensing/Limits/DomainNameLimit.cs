@@ -7,8 +7,6 @@ using System.Security;
 using System.Web.UI;
 using System.Xml;
 
-using ZaltaVex.Licensing.v3;
-
 namespace ZaltaVex.Licensing.v3
 {
 	/// <summary>
@@ -27,9 +25,6 @@ namespace ZaltaVex.Licensing.v3
 		{
 			get { return DomainList; }
 		}
-		#region Operators
-
-		#endregion
 		#region Constructor
 		public DomainNameLimit()
 		{

@@ -1,5 +1,4 @@
 using System;
-using ZaltaVex.Licensing.v3;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
