@@ -10,7 +10,7 @@ namespace ZaltaVex.Licensing.v3
 	/// </summary>
 	public class DeactivationPanel : ZaltaVex.Licensing.v3.SplitPanel
 	{
-		#region Constructor
+		#region Fields
 		internal ShadowLabel TitleLabel;
 		internal ShadowLabel StatusLabel;
 		internal ShadowLabel MessageLabel;

@@ -10,7 +10,7 @@ namespace ZaltaVex.Licensing.v3
 	/// </summary>
 	public class DoDeactivationPanel : SuperFormPanel
 	{
-		#region Constructor
+		#region Fields
 		internal System.Windows.Forms.Timer ProgressTimer;
 		internal ShadowLabel StatusLabel;
 		internal System.Windows.Forms.ProgressBar ProgressIndicator;

@@ -9,7 +9,7 @@ namespace ZaltaVex.Licensing.v3
 	/// </summary>
 	public class ExtensionPanel : ZaltaVex.Licensing.v3.SplitPanel
 	{
-		#region Constructor
+		#region Fields
 
 		internal ZaltaVex.Licensing.v3.SkinnedPanel HeaderPanel;
 		internal ShadowLabel TitleLabel;
