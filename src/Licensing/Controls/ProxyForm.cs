@@ -9,7 +9,7 @@ namespace ZaltaVex.Licensing.v3
 		// Fields
 		internal GradientPanel HeaderPanel;
 		internal SkinnedButton OkButton;
-		internal SkinnedButton CancelButton;
+		internal new SkinnedButton CancelButton;
 		internal GroupBox DetailsGroup;
 		internal LicenseCodeTextBox FirstCodeBox;
 		internal LicenseCodeTextBox SecondCodeBox;
