@@ -7,7 +7,7 @@ using ZaltaVex.Licensing.v3;
 
 [assembly: LicenseKey("example")]
 
-// Calls each public job of the library and prints what it gives back.
+// Calls each public part of the library and prints what it gives back.
 static class Program
 {
 	static void Main()
